@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace RootMotion.FinalIK
 {
@@ -213,6 +211,24 @@ namespace RootMotion.FinalIK
             /// create a new native object.
             /// </summary>
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            public Spine(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+        }
+
+        public class BodyPart : Il2CppSystem.Object
+        {
+            public BodyPart(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+        }
+
+        public IKSolverVR(IntPtr pointer)
+            : base(pointer)
+        {
         }
     }
 }
