@@ -25,7 +25,7 @@ namespace GameRuntime
             public NativeBody Body;
         }
 
-        private static readonly Dictionary<string, IntPtr> Classes = new Dictionary<string, IntPtr>();
+        private static readonly Dictionary<(string, string, string), IntPtr> Classes = new Dictionary<(string, string, string), IntPtr>();
 
         public static IntPtr NewObject(object value)
         {
@@ -40,7 +40,7 @@ namespace GameRuntime
         public static IntPtr LoadClass(string assemblyName, string namespaze, string className)
         {
             IntPtr klass = NewObject(new NativeClass());
-            Classes[assemblyName + ":" + namespaze + "." + className] = klass;
+            Classes[(assemblyName, namespaze, className)] = klass;
             return klass;
         }
 
@@ -56,7 +56,7 @@ namespace GameRuntime
 
         public static IntPtr FindClass(string assemblyName, string namespaze, string className)
         {
-            return Classes.GetValueOrDefault(assemblyName + ":" + namespaze + "." + className);
+            return Classes.GetValueOrDefault((assemblyName, namespaze, className));
         }
 
         public static void InitClass(IntPtr klass)
