@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 
 namespace RootMotion {
 	public abstract class BakerUtilities : Il2CppSystem.Object {
@@ -36,7 +35,7 @@ namespace RootMotion {
 		public unsafe static void SetTangentMode(UnityEngine.AnimationCurve curve) {
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)curve);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(curve);
 			// Static method, so the instance argument is IntPtr.Zero; the stackalloc array holds
 			// the one argument pointer the native call reads.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTangentMode_Public_Static_Void_AnimationCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
